@@ -6,7 +6,7 @@ namespace _5_lect_04 {
             double x = 0.15;
 
             x = 2;
-            double ugol = x * 180 / 3.141592653589793;
+            double ugol = x * 180 / Math.PI;
             int ui1 = (int)ugol;
 
             x = 1.2;
@@ -33,10 +33,10 @@ namespace _5_lect_04 {
             ((int[])a)[2] = 111;
 
             x = 2;
-            ugol = x * 180 / 3.141592653589793;
+            ugol = x * 180 / Math.PI;
             a = x;
             // Unboxing must name the exact boxed type, double.
-            double tmp = (double)a * 180 / 3.141592653589793;
+            double tmp = (double)a * 180 / Math.PI;
 
             ugol = 12.345;
             string str = ugol.ToString();
