@@ -29,9 +29,8 @@ public class Example
 		MyL.Insert(3, tmpMyC);
 		MyL.Reverse();
 
-        foreach (MyClass MyCC in MyL)
+        foreach (MyClass MyC in MyL)
 		{
-  			MyClass MyC = MyCC;
 			Console.WriteLine(MyC.Name);
 		}
 		Console.WriteLine("\n");
@@ -47,18 +46,16 @@ public class Example
 
 		List<MyClass> findAllMyC = MyL.FindAll(is_even);
 
-		foreach (MyClass MyCC in findAllMyC)
+		foreach (MyClass MyC in findAllMyC)
 		{
-  			MyClass MyC = MyCC;
 			Console.WriteLine(MyC.Name);
 		}
 		Console.WriteLine("\n");
 		
 		MyL.Sort(by_I);
 
-		foreach (MyClass MyCC in MyL)
+		foreach (MyClass MyC in MyL)
 		{
-  			MyClass MyC = MyCC;
 			Console.WriteLine(MyC.Name);
 		}
 		Console.WriteLine("\n");
@@ -68,9 +65,8 @@ public class Example
 		MyL.Remove(tmpMyC);
 		MyL.Remove(findMyC);
 
-		foreach (MyClass MyCC in MyL)
+		foreach (MyClass MyC in MyL)
 		{
-  			MyClass MyC = MyCC;
 			Console.WriteLine(MyC.Name);
 		}
 
