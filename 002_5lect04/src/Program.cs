@@ -16,19 +16,19 @@ namespace _5_lect_04 {
 
             x = 5.2;
             // Adding 0.5 before truncating rounds to nearest only for non-negative values.
-            int yaki = (int)(0.5 + x); //5
+            int rounded = (int)(0.5 + x); //5
             x = 5.6;
-            int yaki2 = (int)(0.5 + x); //6
+            int rounded2 = (int)(0.5 + x); //6
 
-            bool vse = true;
-            string fifth = "Text";
-            char tip = 'S';
+            bool flag = true;
+            string text = "Text";
+            char symbol = 'S';
             int[] arr = { 1, 2, 3, 4, 5 };
 
-            ui2 = tip;
+            ui2 = symbol;
             object a;
-            a = vse;
-            a = fifth;
+            a = flag;
+            a = text;
             a = arr;
             ((int[])a)[2] = 111;
 
