@@ -105,8 +105,8 @@ namespace _5_lect_01
             ((_5_lect_01.MyClass)o2).a = 111;
 
             MyStruct retType;  // retType - это "структура размещена в стеке".
-            // A local structure has to have every field assigned before it can be boxed on line
-            // 108, so a, b and d are all set.
+            // A local structure has to have every field assigned before it can be boxed below, so
+            // a, b and d are all set.
             retType.a = 100;
             retType.b = 200;
             retType.d = 1D;
